@@ -20,7 +20,7 @@ class Ssj1Clie {
    /// The created instance is unused; constructing it is what drives the calls.
    /// </summary>
    public static void Main(String[] args) {
-      Ssj1Clie client = new Ssj1Clie();
+      new Ssj1Clie();
    }   
 
 

@@ -1,15 +1,14 @@
 MCS = mcs -r:System.Web.Services
-SH1 = 001_part/src/Sh1.cs
 
 all: Ssh1Clie.exe Ssj1Clie.exe Sss1Clie.exe Serv.exe
 
-Ssh1Clie.exe: 001_part/src/*.cs
+Ssh1Clie.exe: src/Ssh1Clie.cs src/Sh1.cs
 	$(MCS) -out:$@ $^
 
-Ssj1Clie.exe: 002_part/src/*.cs $(SH1)
+Ssj1Clie.exe: src/Ssj1Clie.cs src/Sj1ServService.cs src/Sh1.cs
 	$(MCS) -out:$@ $^
 
-Sss1Clie.exe: 003_part/src/*.cs $(SH1)
+Sss1Clie.exe: src/Sss1Clie.cs src/Ss1Serv.cs src/Sh1.cs
 	$(MCS) -out:$@ $^
 
 Serv.exe: stubs/Serv.cs

@@ -1,14 +1,15 @@
 MCS = mcs -r:System.Web.Services
+SH1 = src/Sh1.cs
 
 all: Ssh1Clie.exe Ssj1Clie.exe Sss1Clie.exe Serv.exe
 
-Ssh1Clie.exe: src/Ssh1Clie.cs src/Sh1.cs
+Ssh1Clie.exe: src/Ssh1Clie.cs $(SH1)
 	$(MCS) -out:$@ $^
 
-Ssj1Clie.exe: src/Ssj1Clie.cs src/Sj1ServService.cs src/Sh1.cs
+Ssj1Clie.exe: src/Ssj1Clie.cs src/Sj1ServService.cs $(SH1)
 	$(MCS) -out:$@ $^
 
-Sss1Clie.exe: src/Sss1Clie.cs src/Ss1Serv.cs src/Sh1.cs
+Sss1Clie.exe: src/Sss1Clie.cs src/Ss1Serv.cs $(SH1)
 	$(MCS) -out:$@ $^
 
 Serv.exe: stubs/Serv.cs
